@@ -20,6 +20,7 @@ using System.Runtime.InteropServices;
 //参照不可能になります。COM からこのアセンブリ内の型にアクセスする場合は、
 //その型の ComVisible 属性を true に設定してください。
 [assembly: ComVisible(false)]
+[assembly: InternalsVisibleTo("LotoBrowser.Tests")]
 
 //このプロジェクトが COM に公開される場合、次の GUID が typelib の ID になります
 [assembly: Guid("0ca84a1a-0101-4c16-b932-964e07e23b58")]

@@ -68,7 +68,7 @@ namespace LotoBrowser.Common
         /// <param name="msgID">メッセージID</param>
         /// <param name="args">メッセージ置換え</param>
         /// <returns>ボタン押下(ユーザ選択)結果( 0:OKボタン or Yesボタン、1:Noボタン、-1:該当メッセージなし)</returns>
-        public static int ShowMsg(string msgID, string[] args)
+        public static int ShowMsg(string msgID, params string[] args)
         {
             // Both stay empty if the ID is unknown, and then the switch below falls through to -1
             // without showing anything.
