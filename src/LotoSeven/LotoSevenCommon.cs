@@ -515,15 +515,15 @@ namespace LotoBrowser.LotoSeven
 
 			int chk = 1;
 			int firstdata = 1;
-			int[] cnt = new int[9];
+			int[] cnt = new int[10];
 
 			string ret = "";
 
 			// 各ボールの差を調べて、１の差の場合、前の項目に加算する。
-			for (int i = 0; i < 7; i++)
+			for (int i = 0; i < 8; i++)
 			{
-				// Counts the length of each run of numbers that step by exactly 1. For 3,4,5,10,11
-				// it records one run of 3 and one of 2.
+				// Counts the length of each run of numbers that step by exactly 1, over all nine
+				// items. For 3,4,5,10,11 it records one run of 3 and one of 2.
 				if (items[i] + firstdata == items[i + 1])
 				{
 					chk++;
@@ -543,7 +543,7 @@ namespace LotoBrowser.LotoSeven
 			}
 
 			// Lists runs by ascending length, e.g. "2連続＋3連続", with "×n" when a length repeats.
-			for(int k = 0; k <= 7; k++)
+			for(int k = 0; k <= 9; k++)
 			{
 				if(cnt[k] > 0)
 				{
