@@ -3,7 +3,7 @@
 set -uo pipefail
 cd "$(dirname "$0")/tests/bin/Debug/net48"
 export MONO_IOMAP=all
-xvfb-run -a -s "-screen 0 1280x1024x24" mono ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe \
+timeout 1200 xvfb-run -a -s "-screen 0 1280x1024x24" mono ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe \
   LotoBrowser.Tests.dll -noshadow -parallel none -xml results.xml
 rc=$?
 python3 - <<'PY'
