@@ -250,7 +250,7 @@ namespace LotoBrowser.LotoSix
             }
 
             // リソースを開放
-            g.Dispose();
+            brushDraw.Dispose();
         }
 
 
@@ -321,7 +321,7 @@ namespace LotoBrowser.LotoSix
             }
 
             // リソースを開放
-            g.Dispose();
+            brushDraw.Dispose();
         }
 
 

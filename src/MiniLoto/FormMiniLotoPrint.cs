@@ -375,7 +375,7 @@ namespace LotoBrowser.MiniLoto
                 // Sets that do not close a slip advance here.
                 lstPrintCnt++;
             }
-            g.Dispose();
+            brush.Dispose();
         }
 
         /// <summary>
@@ -460,7 +460,7 @@ namespace LotoBrowser.MiniLoto
                                 PRINT_SIZE_TATE);
             }
             
-            g.Dispose();
+            brush.Dispose();
         }
 
         /// <summary>
