@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using LotoBrowser.Loto;
+using LotoBrowser.LotoSeven;
 using LotoBrowser.LotoSix;
 using LotoBrowser.MiniLoto;
 using Xunit;
@@ -108,6 +109,7 @@ namespace LotoBrowser.Tests
         {
             WriteFile("LBKonyu.dat", "[LotoBrowser3]", Mini1, Mini2, Six1);
             FormBuy form = Open(new FormBuy());
+            Assert.Equal(3, Cell(Grid(form), 0, "CreNo"));
             Bitmap page = new Bitmap(300, 600);
             OnDialog = f =>
             {
@@ -125,16 +127,46 @@ namespace LotoBrowser.Tests
                 }
                 f.Close();
             };
-            Select(form, 0, 1);
+            Select(form, 1, 2);
             Click(form, "btnPrint");
             // Row A, number 1: the right-most column of the first band; row B, number 10: the left-most.
             Assert.Equal(Color.Black.ToArgb(), page.GetPixel(230, 142).ToArgb());
             Assert.Equal(Color.Black.ToArgb(), page.GetPixel(5, 225).ToArgb());
             Assert.Equal(Color.White.ToArgb(), page.GetPixel(230, 150).ToArgb());
 
-            Select(form, 2);
+            Select(form, 0);
             Click(form, "btnPrint");
             Assert.Empty(Messages);
+        }
+
+        [Fact]
+        public void ListIsInGameDrawAndCreationOrder()
+        {
+            WriteFile("LBKonyu.dat", "[LotoBrowser3]", Mini2, Six1, Mini1,
+                "2,6,1,2,3,4,6,0,0,0,0,1,200,0,20261130000000,5,0000000",
+                "2,5,1,2,3,4,7,0,0,0,0,1,200,0,20261202000000,4,0000000");
+            FormBuy form = Open(new FormBuy());
+            int[] creNo = new int[5];
+            for (int i = 0; i < creNo.Length; i++)
+            {
+                creNo[i] = (int)Cell(Grid(form), i, "CreNo");
+            }
+            Assert.Equal(new[] { 3, 4, 5, 1, 2 }, creNo);
+        }
+
+        [Fact]
+        public void TicketsRegisteredIntoTheFileTheListMadeSurviveTheStartCheck()
+        {
+            Open(new FormBuy()).Close();
+            FormLotoSevenExpect expect = Open(new FormLotoSevenExpect());
+            SetText(expect, "txtCount", "1");
+            Click(expect, "btnExpect");
+            Grid(expect).Rows[0].Cells["Chk"].Value = true;
+            Click(expect, "btnRegist");
+            string[] registered = ReadFile("LBKonyu.dat");
+            new LotoBuyList().CheckVersion();
+            Assert.Equal(registered, ReadFile("LBKonyu.dat"));
+            Assert.StartsWith("3,6,", registered[1]);
         }
 
         [Fact]

@@ -12,20 +12,25 @@ namespace LotoBrowser.Tests
     /// <summary>データ取得 through the stand-in web server in stubs/, reached as the HTTP proxy.</summary>
     public class FetchTests : UiTest
     {
-        private const int Port = 8089;
+        private readonly int port;
         private Process stub;
 
         public FetchTests()
         {
             WriteSix("1,20001005,2,8,10,13,27,30,39");
-            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + Port);
+            // A port of this test's own, so that a stand-in started by hand (README, 8089) is never reached.
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + port);
         }
 
         private void StartStub(string info, string notice = "")
         {
             string script = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(FilePath("x")), "../../../../stubs/webstub.py"));
             ProcessStartInfo start = new ProcessStartInfo("python3", "\"" + script + "\"") { UseShellExecute = false };
-            start.EnvironmentVariables["STUB_PORT"] = Port.ToString();
+            start.EnvironmentVariables["STUB_PORT"] = port.ToString();
             start.EnvironmentVariables["STUB_INFO"] = info;
             start.EnvironmentVariables["STUB_NOTICE"] = notice;
             stub = Process.Start(start);
@@ -33,7 +38,7 @@ namespace LotoBrowser.Tests
             {
                 try
                 {
-                    new TcpClient("127.0.0.1", Port).Close();
+                    new TcpClient("127.0.0.1", port).Close();
                     return;
                 }
                 catch (SocketException)

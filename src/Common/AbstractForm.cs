@@ -158,6 +158,29 @@ namespace LotoBrowser.Common
         }
 
         /// <summary>
+        /// 入力済みの数字を「,」区切りで連結（空欄は飛ばす）
+        /// </summary>
+        /// <param name="txtBango">数字の入力欄</param>
+        /// <returns>数字の並び（例："3,12,25"）</returns>
+        protected string JoinNumbers(TextBox[] txtBango)
+        {
+            string numbers = "";
+            foreach (TextBox txt in txtBango)
+            {
+                if (txt.Text == "")
+                {
+                    continue;
+                }
+                if (numbers != "")
+                {
+                    numbers = numbers + ",";
+                }
+                numbers = numbers + txt.Text;
+            }
+            return numbers;
+        }
+
+        /// <summary>
         /// 回数チェック（1 ～ 最新回）
         /// </summary>
         private static bool CheckKaisu(TextBox txtKaisu, string name, int newest, out int kaisu)

@@ -38,6 +38,8 @@ namespace LotoBrowser.Loto
             {
                 return;
             }
+            // くじの種類、回数、作成日時、作成番号の順
+            buyList.Sort();
 
             InitializeFile iniFile = new InitializeFile();
             Color colorHit = ChangeArgbStrToColor(iniFile.ColorAllHit);
@@ -46,13 +48,24 @@ namespace LotoBrowser.Loto
             foreach (LotoBuy buy in buyList.SelectAll())
             {
                 int[] bango = { buy.Bango1, buy.Bango2, buy.Bango3, buy.Bango4, buy.Bango5, buy.Bango6, buy.Bango7 };
-                List<object> values = new List<object> { buy.LotoMode, buy.LotoModeDisp, buy.Kaisu };
                 // 使わない数字（0）は空白
-                values.AddRange(Array.ConvertAll(bango, x => x == 0 ? "" : (object)x));
-                values.AddRange(new object[] { buy.InputModeDisp, buy.ConditionDisp, buy.Kuchisu,
+                object[] bangoDisp = new object[bango.Length];
+                for (int i = 0; i < bango.Length; i++)
+                {
+                    if (bango[i] == 0)
+                    {
+                        bangoDisp[i] = "";
+                    }
+                    else
+                    {
+                        bangoDisp[i] = bango[i];
+                    }
+                }
+                int row = GridView.Rows.Add(buy.LotoMode, buy.LotoModeDisp, buy.Kaisu,
+                    bangoDisp[0], bangoDisp[1], bangoDisp[2], bangoDisp[3], bangoDisp[4], bangoDisp[5], bangoDisp[6],
+                    buy.InputModeDisp, buy.ConditionDisp, buy.Kuchisu,
                     buy.BuyKin.ToString("#,##0"), buy.HitKin.ToString("#,##0"),
-                    buy.CreTimeStamp, buy.CreNo, buy.HitPositionFlg, buy.Condition });
-                int row = GridView.Rows.Add(values.ToArray());
+                    buy.CreTimeStamp, buy.CreNo, buy.HitPositionFlg, buy.Condition);
 
                 // 当選位置（1:当選、B:ボーナス数字）
                 for (int i = 0; i < bango.Length && i < buy.HitPositionFlg.Length; i++)
@@ -155,24 +168,49 @@ namespace LotoBrowser.Loto
                 return;
             }
             int lotoMode = (int)rows[0].Cells["LotoMode"].Value;
-            if (rows.Exists(x => (int)x.Cells["LotoMode"].Value != lotoMode))
+            int kuchisu = (int)rows[0].Cells["Kuchisu"].Value;
+            int kaisu = (int)rows[0].Cells["Kaisu"].Value;
+            int conditionMi = int.Parse(CmnKbn.GetKbnBtrToAtai("KBN002_MI"));
+            bool isOtherMode = false;
+            bool isOtherKuchisu = false;
+            bool isOtherKaisu = false;
+            bool isChusenZumi = false;
+            foreach (DataGridViewRow row in rows)
+            {
+                if ((int)row.Cells["LotoMode"].Value != lotoMode)
+                {
+                    isOtherMode = true;
+                }
+                if ((int)row.Cells["Kuchisu"].Value != kuchisu)
+                {
+                    isOtherKuchisu = true;
+                }
+                if ((int)row.Cells["Kaisu"].Value != kaisu)
+                {
+                    isOtherKaisu = true;
+                }
+                if ((int)row.Cells["Condition"].Value != conditionMi)
+                {
+                    isChusenZumi = true;
+                }
+            }
+            if (isOtherMode)
             {
                 CmnMessage.ShowMsg("MSG031");
                 return;
             }
 
             // 口数が異なる場合は口数を印刷しない（0）
-            int kuchisu = (int)rows[0].Cells["Kuchisu"].Value;
-            if (rows.Exists(x => (int)x.Cells["Kuchisu"].Value != kuchisu))
+            if (isOtherKuchisu)
             {
                 CmnMessage.ShowMsg("MSG027");
                 kuchisu = 0;
             }
-            if (rows.Exists(x => !x.Cells["Kaisu"].Value.Equals(rows[0].Cells["Kaisu"].Value)))
+            if (isOtherKaisu)
             {
                 CmnMessage.ShowMsg("MSG028");
             }
-            if (rows.Exists(x => (int)x.Cells["Condition"].Value != int.Parse(CmnKbn.GetKbnBtrToAtai("KBN002_MI"))))
+            if (isChusenZumi)
             {
                 CmnMessage.ShowMsg("MSG029");
             }
@@ -180,12 +218,19 @@ namespace LotoBrowser.Loto
             if (lotoMode == int.Parse(CmnKbn.GetKbnBtrToAtai("KBN004_LOTOSIX")))
             {
                 FormLotoSixPrint frm = new FormLotoSixPrint();
-                frm.LstPrint = rows.ConvertAll(x => new LotoSixBace
+                List<LotoSixBace> lstPrint = new List<LotoSixBace>();
+                foreach (DataGridViewRow row in rows)
                 {
-                    Bango1 = (int)x.Cells["Bango1"].Value, Bango2 = (int)x.Cells["Bango2"].Value,
-                    Bango3 = (int)x.Cells["Bango3"].Value, Bango4 = (int)x.Cells["Bango4"].Value,
-                    Bango5 = (int)x.Cells["Bango5"].Value, Bango6 = (int)x.Cells["Bango6"].Value
-                });
+                    LotoSixBace item = new LotoSixBace();
+                    item.Bango1 = (int)row.Cells["Bango1"].Value;
+                    item.Bango2 = (int)row.Cells["Bango2"].Value;
+                    item.Bango3 = (int)row.Cells["Bango3"].Value;
+                    item.Bango4 = (int)row.Cells["Bango4"].Value;
+                    item.Bango5 = (int)row.Cells["Bango5"].Value;
+                    item.Bango6 = (int)row.Cells["Bango6"].Value;
+                    lstPrint.Add(item);
+                }
+                frm.LstPrint = lstPrint;
                 frm.Kuchisu = kuchisu;
                 frm.ShowDialog();
                 frm.Dispose();
@@ -193,12 +238,18 @@ namespace LotoBrowser.Loto
             else if (lotoMode == int.Parse(CmnKbn.GetKbnBtrToAtai("KBN004_MINILOTO")))
             {
                 FormMiniLotoPrint frm = new FormMiniLotoPrint();
-                frm.LstPrint = rows.ConvertAll(x => new MiniLotoBace
+                List<MiniLotoBace> lstPrint = new List<MiniLotoBace>();
+                foreach (DataGridViewRow row in rows)
                 {
-                    Bango1 = (int)x.Cells["Bango1"].Value, Bango2 = (int)x.Cells["Bango2"].Value,
-                    Bango3 = (int)x.Cells["Bango3"].Value, Bango4 = (int)x.Cells["Bango4"].Value,
-                    Bango5 = (int)x.Cells["Bango5"].Value
-                });
+                    MiniLotoBace item = new MiniLotoBace();
+                    item.Bango1 = (int)row.Cells["Bango1"].Value;
+                    item.Bango2 = (int)row.Cells["Bango2"].Value;
+                    item.Bango3 = (int)row.Cells["Bango3"].Value;
+                    item.Bango4 = (int)row.Cells["Bango4"].Value;
+                    item.Bango5 = (int)row.Cells["Bango5"].Value;
+                    lstPrint.Add(item);
+                }
+                frm.LstPrint = lstPrint;
                 frm.Kuchisu = kuchisu;
                 frm.ShowDialog();
                 frm.Dispose();

@@ -27,7 +27,15 @@ namespace LotoBrowser.Loto
         private void FormSelectNumber_Load(object sender, EventArgs e)
         {
             // 個数で数字の範囲が決まる（5:1～31、6:1～43、7:1～37）
-            int max = count == 5 ? 31 : (count == 6 ? 43 : 37);
+            int max = 37;
+            if (count == 5)
+            {
+                max = 31;
+            }
+            else if (count == 6)
+            {
+                max = 43;
+            }
             string[] selected = txtSelectNumber.Text.Split(',');
             for (int i = 1; i <= max; i++)
             {
@@ -75,7 +83,16 @@ namespace LotoBrowser.Loto
             List<int> numbers = new List<int>();
             for (int i = 0; i < lstNumber.Items.Count; i++)
             {
-                if (i == index ? newValue == CheckState.Checked : lstNumber.GetItemChecked(i))
+                bool isChecked;
+                if (i == index)
+                {
+                    isChecked = (newValue == CheckState.Checked);
+                }
+                else
+                {
+                    isChecked = lstNumber.GetItemChecked(i);
+                }
+                if (isChecked)
                 {
                     numbers.Add((int)lstNumber.Items[i]);
                 }

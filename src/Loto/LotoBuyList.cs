@@ -32,15 +32,17 @@ namespace LotoBrowser.Loto
         {
             // ファイル存在チェック
 			string strFilePath = CmnConst.FILE_PATH + "LBKonyu.dat";
-            // A missing file is created empty first. Reading then finds no lines, leaves the list
-            // empty and returns true. WriteBuyFile also needs the file to exist.
+            // A missing file is created with only the current-layout header first. Reading then
+            // finds no record, leaves the list empty and returns true. WriteBuyFile also needs the
+            // file to exist, and CheckVersion takes the header as the current layout.
             if (!File.Exists(strFilePath))
             {
                 // ファイルが無い場合はファイルを１から作成
-                FileStream fs = File.Create(strFilePath);
-                if (fs != null)
+                StreamWriter sw = new StreamWriter(strFilePath, false, Encoding.GetEncoding("Shift_JIS"));
+                if (sw != null)
                 {
-                    fs.Close();
+                    sw.WriteLine("[LotoBrowser3]");
+                    sw.Close();
                 }
             }
 
@@ -1288,8 +1290,8 @@ namespace LotoBrowser.Loto
         {
             // ファイル存在チェック
             string strFilePath = CmnConst.FILE_PATH + "LBKonyu.dat";
-            // With no record file there is nothing to convert. ReadBuyFile creates the empty file
-            // later.
+            // With no record file there is nothing to convert. ReadBuyFile creates the file later,
+            // with the current-layout header.
             if (!File.Exists(strFilePath))
             {
                 return;

@@ -42,7 +42,7 @@ namespace LotoBrowser.LotoSeven
         private void btnSelectNumber_Click(object sender, EventArgs e)
         {
             FormSelectNumber frm = new FormSelectNumber(this, 7);
-            frm.txtSelectNumber.Text = string.Join(",", Array.FindAll(new string[] { txtBango1.Text, txtBango2.Text, txtBango3.Text, txtBango4.Text, txtBango5.Text, txtBango6.Text, txtBango7.Text }, s => s != ""));
+            frm.txtSelectNumber.Text = JoinNumbers(new TextBox[] { txtBango1, txtBango2, txtBango3, txtBango4, txtBango5, txtBango6, txtBango7 });
             frm.ShowDialog();
             frm.Dispose();
         }
