@@ -98,12 +98,23 @@ namespace LotoBrowser.Tests
             Assert.StartsWith("警告:購入ファイルが存在しません。", Messages[3]);
         }
 
+        /// <summary>
+        /// Draws 2-5 drawn 9 twice and the rest once. The newest draw is all even and no earlier
+        /// one is, so the odd/even pattern keeps its start value, which lets only even numbers in:
+        /// the six best-ranked even numbers, lower first on ties, registered as パターン予想 (2).
+        /// </summary>
         [Fact]
-        public void SixPatternExpectSaysWhenItFindsNothing()
+        public void SixPatternExpectGivesTheBestRankedNumbersThatFitThePattern()
         {
             FormLotoSixExpect form = Open(new FormLotoSixExpect());
             Click(form, "btnPatternExpect");
-            Assert.StartsWith("情報:分析の結果、良い判断材料が見つからないため", Messages.Single());
+            Assert.Empty(Messages);
+            DataGridViewRow row = Grid(form).Rows.Cast<DataGridViewRow>().Single();
+            Assert.Equal(new[] { 4, 6, 12, 16, 18, 20 }, Enumerable.Range(1, 6).Select(i => (int)row.Cells["Bango" + i].Value));
+            Assert.Equal("パターン予想", row.Cells["InputModeName"].Value);
+            row.Cells["Chk"].Value = true;
+            Click(form, "btnRegist");
+            Assert.StartsWith("1,6,4,6,12,16,18,20,0,2,", ReadFile("LBKonyu.dat")[1]);
         }
     }
 }

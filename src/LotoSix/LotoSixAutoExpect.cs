@@ -40,7 +40,8 @@ namespace LotoBrowser.LotoSix
 
     /// <summary>
     /// Ranks numbers 1..43 by frequency over recent draws and checks them in rank order against the
-    /// odd/even pattern set by GetPattern.
+    /// odd/even pattern set by GetPattern. The first six that fit make the one returned set; with
+    /// fewer the list is empty.
     /// </summary>
     public List<LotoSixBace> AutoExpect1(int pKaisu)
     {
@@ -97,11 +98,25 @@ namespace LotoBrowser.LotoSix
         lCnt3++;
       }
       lCnt2 = 1;
-      for (; lCnt2 <= 43; lCnt2++)
+      int lKeep = 0;
+      for (; lCnt2 <= 43 && lKeep < 6; lCnt2++)
       {
-        lBango[0] = lSort[0, lCnt2];
-        // Only slot 0 is filled, so CheckPattern counts just that single number.
-        if (this.CheckPattern(lBango)) break;
+        lBango[lKeep] = lSort[0, lCnt2];
+        // The slots before lKeep hold the numbers kept so far, so CheckPattern counts them with
+        // this one; a number that breaks the pattern is cleared again.
+        if (this.CheckPattern(lBango)) lKeep++; else lBango[lKeep] = 0;
+      }
+      if (lKeep == 6)
+      {
+        System.Array.Sort(lBango);
+        var lCandidate = new LotoSixBace();
+        lCandidate.Bango1 = lBango[0];
+        lCandidate.Bango2 = lBango[1];
+        lCandidate.Bango3 = lBango[2];
+        lCandidate.Bango4 = lBango[3];
+        lCandidate.Bango5 = lBango[4];
+        lCandidate.Bango6 = lBango[5];
+        aCandidate.Add(lCandidate);
       }
       return aCandidate;
     }
