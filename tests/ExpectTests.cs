@@ -99,7 +99,7 @@ namespace LotoBrowser.Tests
         }
 
         /// <summary>
-        /// Draws 2-5 drawn 9 twice and the rest once. The newest draw is all even and no earlier
+        /// In draws 2-5, 9 is drawn twice and the rest once. The newest draw is all even and no earlier
         /// one is, so the odd/even pattern keeps its start value, which lets only even numbers in:
         /// the six best-ranked even numbers, lower first on ties, registered as パターン予想 (2).
         /// </summary>
