@@ -70,8 +70,7 @@ def bank_page(game, ds):
         lines += ['<table><caption>回別当せん番号</caption>', '<tr><th>第%d回</th></tr>' % d['kaisu'],
                   '<tr><th>抽せん日</th>', '<td>%s/%s/%s</td></tr>' % (d['ymd'][:4], d['ymd'][4:6], d['ymd'][6:]),
                   '<tr><th>本数字</th>'] + ['<td>%02d</td>' % x for x in d['numbers']]
-        if game != 'mini':
-            lines.append('<th>ボーナス数字</th>')
+        lines.append('<th>ボーナス数字</th>')
         lines += ['<td>(%02d)</td></tr>' % x for x in d['bonus']]
         for tier, (kuchisu, kingaku) in enumerate(d['prizes'], 1):
             lines.append('<tr><th>%s等</th>' % '１２３４５６'[tier - 1])

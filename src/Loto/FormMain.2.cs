@@ -519,8 +519,9 @@ namespace LotoBrowser.Loto
 								dt.Bango3 = int.Parse(CmnUtility.DelTag(splitInfo[ct++]));
 								dt.Bango4 = int.Parse(CmnUtility.DelTag(splitInfo[ct++]));
 								dt.Bango5 = int.Parse(CmnUtility.DelTag(splitInfo[ct++]));
-								// The mini lottery has no separate "ボーナス数字" label search. The
-								// bonus is taken from the line right after the fifth main number.
+								// The mini lottery bonus is taken from the line right after the
+								// "ボーナス数字" label that follows the fifth main number.
+								while(splitInfo[ct++].IndexOf("ボーナス数字") < 0);
 								dt.Bonus = int.Parse(CmnUtility.DelTag(splitInfo[ct++]).Replace("(","").Replace(")",""));
 								while(splitInfo[ct++].IndexOf("１等") < 0);
 								strWork = CmnUtility.DelTag(splitInfo[ct++]).Replace(",","");
