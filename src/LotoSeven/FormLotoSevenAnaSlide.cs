@@ -1036,6 +1036,7 @@ namespace LotoBrowser.LotoSeven
       this.KetaB2Ato.HeaderText = "";
       this.KetaB2Ato.Name = "KetaB2Ato";
       this.KetaB2Ato.ReadOnly = true;
+      this.KetaB2Ato.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
       this.KetaB2Ato.Width = 30;
       // 
       // SlideCnt
