@@ -100,8 +100,9 @@ namespace LotoBrowser.Tests
 
         /// <summary>
         /// In draws 2-5, 9 is drawn twice and the rest once. The newest draw is all even and no earlier
-        /// one is, so the odd/even pattern keeps its start value, which lets only even numbers in:
-        /// the six best-ranked even numbers, lower first on ties, registered as パターン予想 (2).
+        /// one is, so the odd/even pattern keeps its start value 0 (odd minus even): three odd, three even.
+        /// In rank order, lower first on ties, that keeps 9, 1, 3, 4, 6 and 12 (11 would be a fourth odd
+        /// one), registered as パターン予想 (2).
         /// </summary>
         [Fact]
         public void SixPatternExpectGivesTheBestRankedNumbersThatFitThePattern()
@@ -110,11 +111,11 @@ namespace LotoBrowser.Tests
             Click(form, "btnPatternExpect");
             Assert.Empty(Messages);
             DataGridViewRow row = Grid(form).Rows.Cast<DataGridViewRow>().Single();
-            Assert.Equal(new[] { 4, 6, 12, 16, 18, 20 }, Enumerable.Range(1, 6).Select(i => (int)row.Cells["Bango" + i].Value));
+            Assert.Equal(new[] { 1, 3, 4, 6, 9, 12 }, Enumerable.Range(1, 6).Select(i => (int)row.Cells["Bango" + i].Value));
             Assert.Equal("パターン予想", row.Cells["InputModeName"].Value);
             row.Cells["Chk"].Value = true;
             Click(form, "btnRegist");
-            Assert.StartsWith("1,6,4,6,12,16,18,20,0,2,", ReadFile("LBKonyu.dat")[1]);
+            Assert.StartsWith("1,6,1,3,4,6,9,12,0,2,", ReadFile("LBKonyu.dat")[1]);
         }
     }
 }

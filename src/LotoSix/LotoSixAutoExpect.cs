@@ -410,7 +410,8 @@ namespace LotoBrowser.LotoSix
       }
 
       //制限の判定
-      switch (this.gPatternKisuGusu)
+      // The pattern is odd minus even (6..-6); the cases are the odd count (0..6) it stands for.
+      switch ((this.gPatternKisuGusu + 6) / 2)
       {
         case 0:
           if (lCnt1 > 0) return false;
