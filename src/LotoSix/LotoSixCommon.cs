@@ -27,7 +27,7 @@ namespace LotoBrowser.LotoSix
                 if (InNumber[i] != 0)
                 {
                     //存在する番号配列に入力された番号を格納し入力された番号カウンタを足上げ
-                    outArray[i] = InNumber[i];
+                    outArray[k] = InNumber[i];
                     k++;
                 }
             }
