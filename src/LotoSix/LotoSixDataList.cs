@@ -174,7 +174,7 @@ namespace LotoBrowser.LotoSix
             try
             {
                 //追記モード指定
-                objFile = new StreamWriter(strFilePath, bolTuikiMode, Encoding.GetEncoding("Shift_JIS"));
+                objFile = new StreamWriter(CmnConst.FILE_PATH + "LBDataCheck.dat", bolTuikiMode, Encoding.GetEncoding("Shift_JIS"));
 
                 foreach (LotoSixData data in listLotoSixData)
                 {
