@@ -25,7 +25,7 @@ namespace LotoBrowser.LotoSeven
 			{
 				if(InNumber[x] != 0)
 				{
-					OutRandNumber[x] = InNumber[x];
+					OutRandNumber[i] = InNumber[x];
 					i++;
 				}
 			}
