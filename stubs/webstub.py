@@ -3,7 +3,7 @@
 
 It is a local HTTP proxy target: run the program with http_proxy=http://127.0.0.1:PORT and Mono
 sends every request, with its full URL, here. Pages are made from the draws in draws.txt, in the
-layouts the program's parsers read (src/Loto/FormMain.2.cs, src/Loto/FormMain_public_.cs):
+layouts the program's parsers read (src/Loto/FormMain.GetData.cs, src/Loto/FormMain.SokuhoData.cs):
   /data3.htm                             the data page (Shift_JIS) with its VER and AF sections
   /takarakuji/loto/backnumber/index.html the bank's back-number index, and the pages it links
   /takarakuji/loto/{loto6,miniloto,loto7}/index.html  the bank's newest-draw pages
