@@ -189,7 +189,7 @@ namespace LotoBrowser.MiniLoto
                 }
                 // A return value of 1 from the confirmation dialog is treated as declining.
                 // Nothing is written in that case.
-                if ((int)CmnMessage.ShowMsg("MSG006",
+                if (CmnMessage.ShowMsg("MSG006",
                     new string[] { tourokuKaisu }) == 1)
                 {
                     CmnMessage.ShowMsg("MSG013",
@@ -221,7 +221,7 @@ namespace LotoBrowser.MiniLoto
                     buyData.InputMode = int.Parse(CmnKbn.GetKbnBtrToAtai("KBN003_INPUT"));
                     buyData.Kuchisu = kuchisu;
                     // Each ticket costs 200, so 1 to 10 tickets give an amount of 200 to 2000.
-                    buyData.BuyKin = 200 * kuchisu;
+                    buyData.BuyKin = CmnConst.TANKA * kuchisu;
                     buyData.HitKin = 0;
                     buyData.CreTimeStamp = timeStamp;
                     buyData.CreNo = 1;
