@@ -383,10 +383,8 @@ namespace LotoBrowser.Loto {
 			if ((lx.ReadDataFile() == false)) {
 				return false;
 			}
-			LotoSixData sx = new LotoSixData();
-			// The newest draw number picks the record to show; the object created on the line
-			// above is replaced at once.
-			sx = lx.SelectKaisu(lx.GetNewest());
+			// The newest draw number picks the record to show.
+			LotoSixData sx = lx.SelectKaisu(lx.GetNewest());
 			this.txtLotoSixKaisu.Text = sx.Kaisu.ToString();
 			// The stored draw date is a compact year-month-day string such as "19990413", and it
 			// is converted for display rather than shown raw.
@@ -422,8 +420,7 @@ namespace LotoBrowser.Loto {
 			}
 			// The mini game has five numbers, one bonus, four prize tiers and no carry-over, so
 			// fewer boxes are filled than for the other two games.
-			MiniLotoData sm = new MiniLotoData();
-			sm = lm.SelectKaisu(lm.GetNewest());
+			MiniLotoData sm = lm.SelectKaisu(lm.GetNewest());
 			this.txtMiniLotoKaisu.Text = sm.Kaisu.ToString();
 			this.txtMiniLotoChusenYMD.Text = CmnUtility.ChgDateAddKigouYoubi(sm.ChusenYMD);
 			this.txtMiniLotoBango1.Text = sm.Bango1.ToString();
@@ -449,8 +446,7 @@ namespace LotoBrowser.Loto {
 			}
 			// The seven-number game has seven numbers, two bonus numbers, six prize tiers and a
 			// carry-over.
-			LotoSevenData s7 = new LotoSevenData();
-			s7 = l7.SelectKaisu(l7.GetNewest());
+			LotoSevenData s7 = l7.SelectKaisu(l7.GetNewest());
 			this.txtLotoSevenKaisu.Text = s7.Kaisu.ToString();
 			this.txtLotoSevenChusenYMD.Text = CmnUtility.ChgDateAddKigouYoubi(s7.ChusenYMD);
 			this.txtLotoSevenBango1.Text = s7.Bango1.ToString();

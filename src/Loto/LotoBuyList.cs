@@ -222,11 +222,10 @@ namespace LotoBrowser.Loto
                     // ロトシックス当選判定
                     if (this.listLotoBuy[i].LotoModeDisp == CmnKbn.GetKbnBtrToName("KBN004_LOTOSIX"))
                     {
-                        LotoSixData lotoSixData = new LotoSixData();
                         // SelectKaisu gives null when results for that draw number are not
                         // registered. The ticket then keeps Condition 0, is skipped by continue,
                         // and is judged again on a later run.
-                        lotoSixData = lotoSixDataList.SelectKaisu(this.listLotoBuy[i].Kaisu);
+                        LotoSixData lotoSixData = lotoSixDataList.SelectKaisu(this.listLotoBuy[i].Kaisu);
 
                         // 該当回のロトシックス結果情報が登録されているかを判定
                         if (lotoSixData == null)
@@ -530,8 +529,7 @@ namespace LotoBrowser.Loto
                     // ミニロト当選判定
                     if (this.listLotoBuy[i].LotoModeDisp == CmnKbn.GetKbnBtrToName("KBN004_MINILOTO"))
                     {
-                        MiniLotoData miniLotoData = new MiniLotoData();
-                        miniLotoData = miniLotoDataList.SelectKaisu(this.listLotoBuy[i].Kaisu);
+                        MiniLotoData miniLotoData = miniLotoDataList.SelectKaisu(this.listLotoBuy[i].Kaisu);
 
                         // 該当回のミニロト結果情報が登録されているかを判定
                         if (miniLotoData == null)
@@ -754,8 +752,7 @@ namespace LotoBrowser.Loto
                     // ロトセブン当選判定
                     if (this.listLotoBuy[i].LotoModeDisp == CmnKbn.GetKbnBtrToName("KBN004_LOTOSEVEN"))
                     {
-                        LotoSevenData lotoSevenData = new LotoSevenData();
-                        lotoSevenData = lotoSevenDataList.SelectKaisu(this.listLotoBuy[i].Kaisu);
+                        LotoSevenData lotoSevenData = lotoSevenDataList.SelectKaisu(this.listLotoBuy[i].Kaisu);
 
                         // 該当回のロトセブン結果情報が登録されているかを判定
                         if (lotoSevenData == null)

@@ -191,8 +191,7 @@ namespace LotoBrowser.LotoSeven
                 for (i = count; i >= 1; i--)
                 {
                     //データ設定
-                    LotoSevenData lsd = new LotoSevenData();
-                    lsd = dataAccess.SelectKaisu(i);
+                    LotoSevenData lsd = dataAccess.SelectKaisu(i);
                     // For each drawn number, the running count becomes its next gap and its slot
                     // pointer advances. The count is then set to -1 so that the increment at the
                     // end of this draw leaves it at 0.

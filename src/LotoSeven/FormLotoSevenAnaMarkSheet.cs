@@ -688,11 +688,9 @@ namespace LotoBrowser.LotoSeven
                 for (int i = iKaisuFrom; i <= iKaisuTo; i++) {
 
                     // 回数でロトセブンデータを取得する
-                    LotoSevenData lotosevendata = new LotoSevenData();
                     // Draws fill the groups in ascending order. From goes to grp1 and each later
-                    // draw to the next group, so in a five-draw range grp5 shows To. The object
-                    // created on the line above is replaced by this lookup result.
-                    lotosevendata = LotoSevenDataList.SelectKaisu(i);
+                    // draw to the next group, so in a five-draw range grp5 shows To.
+                    LotoSevenData lotosevendata = LotoSevenDataList.SelectKaisu(i);
 
                     #region 抽選数字
 

@@ -232,9 +232,7 @@ namespace LotoBrowser.LotoSeven
         /// <returns>重複数</returns>
         public int CheckDouituCount(int[] chkItem, int chkKaisu)
         {
-            LotoSevenData lsdata = new LotoSevenData();
-
-            lsdata = SelectKaisu(chkKaisu);
+            LotoSevenData lsdata = SelectKaisu(chkKaisu);
 
             //本数字数
             int intCount = chkItem.Length;
@@ -284,9 +282,7 @@ namespace LotoBrowser.LotoSeven
         /// <returns></returns>
         public int CheckSlideCount(int[] chkItem, int chkKaisu)
         {
-            LotoSevenData lsdata = new LotoSevenData();
-
-            lsdata = SelectKaisu(chkKaisu);
+            LotoSevenData lsdata = SelectKaisu(chkKaisu);
 
             //本数字＋１、－１に該当する本数字の数を数える
 
@@ -347,9 +343,7 @@ namespace LotoBrowser.LotoSeven
         /// <returns></returns>
         public string CheckTosen(int[] chkItem, int chkKaisu)
         {
-            LotoSevenData lsdata = new LotoSevenData();
-
-            lsdata = SelectKaisu(chkKaisu);
+            LotoSevenData lsdata = SelectKaisu(chkKaisu);
 
             //本数字の該当とボーナス数字の該当を数える
             //該当なし：0

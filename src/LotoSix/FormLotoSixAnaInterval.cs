@@ -140,8 +140,7 @@ namespace LotoBrowser.LotoSix
                 for (int i = kaisu; i > 0; i--)
                 {
                     //ロトデータ作成
-                    LotoSixData data = new LotoSixData();
-                    data = lotoSixDataList.SelectKaisu(i);
+                    LotoSixData data = lotoSixDataList.SelectKaisu(i);
 
                     // 抽選曜日のチェック
                     if (searchWeek != 9)

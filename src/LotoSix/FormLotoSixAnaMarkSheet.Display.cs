@@ -404,8 +404,7 @@ namespace LotoBrowser.LotoSix
 						// With a weekday filter, the end is pulled back by one draw when the end
 						// draw falls on another weekday. The span check then uses the adjusted
 						// end.
-						LotoSixData objData = new LotoSixData();
-						objData = obj.SelectKaisu(iDefaultTo);
+						LotoSixData objData = obj.SelectKaisu(iDefaultTo);
 						if((int)DateTime.Parse(CmnUtility.ChgDateAddKigou(objData.ChusenYMD)).DayOfWeek
 							!= iKaisu)
 						{
@@ -428,8 +427,7 @@ namespace LotoBrowser.LotoSix
 					if(iKaisu != 9)
 					{
 						// 直近N回
-						LotoSixData objData = new LotoSixData();
-						objData = obj.SelectKaisu(obj.GetNewest());
+						LotoSixData objData = obj.SelectKaisu(obj.GetNewest());
 						if((int)DateTime.Parse(CmnUtility.ChgDateAddKigou(objData.ChusenYMD)).DayOfWeek
 							== iKaisu)
 						{
@@ -457,8 +455,7 @@ namespace LotoBrowser.LotoSix
 				int iKaisuNo = 1;
 				for(int i = iDefaultFrom; i <= iDefaultTo; i++)
 				{
-					LotoSixData objData = new LotoSixData();
-					objData = obj.SelectKaisu(i);
+					LotoSixData objData = obj.SelectKaisu(i);
 
 					if(iKaisu != 9)
 					{

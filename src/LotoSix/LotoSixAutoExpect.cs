@@ -320,10 +320,9 @@ namespace LotoBrowser.LotoSix
       int lWork5 = 0;
       int lWork4 = 0;
 
-      var lData2 = new LotoSixData();
       // Builds the neighbours (n - 1, n + 1) of each number in the draw before the newest, giving
       // 12 values.
-      lData2 = lData.SelectKaisu(lNewest - 1);
+      var lData2 = lData.SelectKaisu(lNewest - 1);
       lNum[0] = lData2.Bango1 - 1;
       lNum[1] = lData2.Bango1 + 1;
       lNum[2] = lData2.Bango2 - 1;

@@ -271,9 +271,8 @@ namespace LotoBrowser.LotoSix
         /// <returns>当選番号と重なっている個数</returns>
         public int CheckDouituCount(int[] chkItem, int chkKaisu)
         {
-            LotoSixData objData = new LotoSixData();
             // The draw is not checked for null, so an unknown draw number throws on first use.
-            objData = this.SelectKaisu(chkKaisu);
+            LotoSixData objData = this.SelectKaisu(chkKaisu);
 
             int itemCnt = chkItem.Length;
             int chkCnt = 0;
@@ -319,8 +318,7 @@ namespace LotoBrowser.LotoSix
         /// <returns>当選番号と重なっている個数</returns>
         public int CheckSlideCount(int[] chkItem, int chkKaisu)
         {
-            LotoSixData objData = new LotoSixData();
-            objData = this.SelectKaisu(chkKaisu);
+            LotoSixData objData = this.SelectKaisu(chkKaisu);
 
             // Each winning number's neighbours at ±1. For a draw of 1, 2, ... the list holds 0, 2,
             // 1, 3, so overlapping neighbours appear twice, and the break stops a chosen number
@@ -381,8 +379,7 @@ namespace LotoBrowser.LotoSix
         public string CheckTosen(int[] chkItem, int chkKaisu)
         {
 
-            LotoSixData objData = new LotoSixData();
-            objData = this.SelectKaisu(chkKaisu);
+            LotoSixData objData = this.SelectKaisu(chkKaisu);
 
             string chkStr01 = "0";
             string chkStr02 = "0";

@@ -379,8 +379,7 @@ namespace LotoBrowser.MiniLoto
                 // without notice.
                 for (int i = intKaisuFrom; i <= intKaisuTo; i++)
                 {
-                    MiniLotoData data = new MiniLotoData();
-                    data = list.SelectKaisu(i);
+                    MiniLotoData data = list.SelectKaisu(i);
 
                     // The draw number is passed on every call, and ChangeColor rewrites the same
                     // heading each time. A number outside 1–31 matches no case and is ignored. A

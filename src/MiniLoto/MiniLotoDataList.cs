@@ -205,8 +205,7 @@ namespace LotoBrowser.MiniLoto
         /// <returns>int 戻り値 当選数</returns>
         public int CheckDouituCount(int[] chkItem, int chkKaisu)
         {
-            MiniLotoData SelectKaisu1 = new MiniLotoData();
-            SelectKaisu1 = this.SelectKaisu(chkKaisu);
+            MiniLotoData SelectKaisu1 = this.SelectKaisu(chkKaisu);
 
             int iLen = chkItem.Length;
             int i2 = 0;
@@ -247,8 +246,7 @@ namespace LotoBrowser.MiniLoto
         /// <returns>int 戻り値 スライド数</returns>
         public int CheckSlideCount(int[] chkItem, int chkKaisu)
         {
-            MiniLotoData SelectKaisu1 = new MiniLotoData();
-            SelectKaisu1 = this.SelectKaisu(chkKaisu);
+            MiniLotoData SelectKaisu1 = this.SelectKaisu(chkKaisu);
 
             int[] iSlideArray = new int[12];
             // A drawn number's neighbours are one below and one above it. A drawn 3 gives 2 and 4.
@@ -305,8 +303,7 @@ namespace LotoBrowser.MiniLoto
         /// <returns>string 戻り値 1-1・2-2・3-3・4-4・5-5・B</returns>
         public string CheckTosen(int[] chkItem, int chkKaisu)
         {
-            MiniLotoData SelectKaisu1 = new MiniLotoData();
-            SelectKaisu1 = this.SelectKaisu(chkKaisu);
+            MiniLotoData SelectKaisu1 = this.SelectKaisu(chkKaisu);
 
             string sTosen1_1 = "0";
             string sTosen2_2 = "0";
