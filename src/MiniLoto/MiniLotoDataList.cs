@@ -205,7 +205,7 @@ namespace LotoBrowser.MiniLoto
         /// <returns>int 戻り値 当選数</returns>
         public int CheckDouituCount(int[] chkItem, int chkKaisu)
         {
-            MiniLotoData SelectKaisu1 = this.SelectKaisu(chkKaisu);
+            MiniLotoData chkData = this.SelectKaisu(chkKaisu);
 
             int iLen = chkItem.Length;
             int i2 = 0;
@@ -215,23 +215,23 @@ namespace LotoBrowser.MiniLoto
             // {8,9,30}, the result is 2.
             for (int i1 = 0; i1 < iLen; i1++)
             {
-                if (SelectKaisu1.Bango1 == chkItem[i1])
+                if (chkData.Bango1 == chkItem[i1])
                 {
                     i2++;
                 }
-                else if (SelectKaisu1.Bango2 == chkItem[i1])
+                else if (chkData.Bango2 == chkItem[i1])
                 {
                     i2++;
                 }
-                else if (SelectKaisu1.Bango3 == chkItem[i1])
+                else if (chkData.Bango3 == chkItem[i1])
                 {
                     i2++;
                 }
-                else if (SelectKaisu1.Bango4 == chkItem[i1])
+                else if (chkData.Bango4 == chkItem[i1])
                 {
                     i2++;
                 }
-                else if (SelectKaisu1.Bango5 == chkItem[i1])
+                else if (chkData.Bango5 == chkItem[i1])
                 {
                     i2++;
                 }
@@ -246,21 +246,21 @@ namespace LotoBrowser.MiniLoto
         /// <returns>int 戻り値 スライド数</returns>
         public int CheckSlideCount(int[] chkItem, int chkKaisu)
         {
-            MiniLotoData SelectKaisu1 = this.SelectKaisu(chkKaisu);
+            MiniLotoData chkData = this.SelectKaisu(chkKaisu);
 
             int[] iSlideArray = new int[12];
             // A drawn number's neighbours are one below and one above it. A drawn 3 gives 2 and 4.
             // No bounds are applied, so a drawn 1 yields 0.
-            iSlideArray[0] = SelectKaisu1.Bango1 - 1;
-            iSlideArray[1] = SelectKaisu1.Bango1 + 1;
-            iSlideArray[2] = SelectKaisu1.Bango2 - 1;
-            iSlideArray[3] = SelectKaisu1.Bango2 + 1;
-            iSlideArray[4] = SelectKaisu1.Bango3 - 1;
-            iSlideArray[5] = SelectKaisu1.Bango3 + 1;
-            iSlideArray[6] = SelectKaisu1.Bango4 - 1;
-            iSlideArray[7] = SelectKaisu1.Bango4 + 1;
-            iSlideArray[8] = SelectKaisu1.Bango5 - 1;
-            iSlideArray[9] = SelectKaisu1.Bango5 + 1;
+            iSlideArray[0] = chkData.Bango1 - 1;
+            iSlideArray[1] = chkData.Bango1 + 1;
+            iSlideArray[2] = chkData.Bango2 - 1;
+            iSlideArray[3] = chkData.Bango2 + 1;
+            iSlideArray[4] = chkData.Bango3 - 1;
+            iSlideArray[5] = chkData.Bango3 + 1;
+            iSlideArray[6] = chkData.Bango4 - 1;
+            iSlideArray[7] = chkData.Bango4 + 1;
+            iSlideArray[8] = chkData.Bango5 - 1;
+            iSlideArray[9] = chkData.Bango5 + 1;
 
             int iLen = chkItem.Length;
             int i2 = 0;
@@ -303,7 +303,7 @@ namespace LotoBrowser.MiniLoto
         /// <returns>string 戻り値 1-1・2-2・3-3・4-4・5-5・B</returns>
         public string CheckTosen(int[] chkItem, int chkKaisu)
         {
-            MiniLotoData SelectKaisu1 = this.SelectKaisu(chkKaisu);
+            MiniLotoData chkData = this.SelectKaisu(chkKaisu);
 
             string sTosen1_1 = "0";
             string sTosen2_2 = "0";
@@ -317,27 +317,27 @@ namespace LotoBrowser.MiniLoto
             // hitting.
             for (int i1 = 0; i1 < 5; i1++)
             {
-                if (SelectKaisu1.Bango1 == chkItem[i1])
+                if (chkData.Bango1 == chkItem[i1])
                 {
                     sTosen1_1 = "1";
                 }
-                else if (SelectKaisu1.Bango2 == chkItem[i1])
+                else if (chkData.Bango2 == chkItem[i1])
                 {
                     sTosen2_2 = "1";
                 }
-                else if (SelectKaisu1.Bango3 == chkItem[i1])
+                else if (chkData.Bango3 == chkItem[i1])
                 {
                     sTosen3_3 = "1";
                 }
-                else if (SelectKaisu1.Bango4 == chkItem[i1])
+                else if (chkData.Bango4 == chkItem[i1])
                 {
                     sTosen4_4 = "1";
                 }
-                else if (SelectKaisu1.Bango5 == chkItem[i1])
+                else if (chkData.Bango5 == chkItem[i1])
                 {
                     sTosen5_5 = "1";
                 }
-                else if (SelectKaisu1.Bonus == chkItem[i1])
+                else if (chkData.Bonus == chkItem[i1])
                 {
                     sTosenB = "1";
                 }
