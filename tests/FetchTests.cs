@@ -73,7 +73,7 @@ namespace LotoBrowser.Tests
         {
             StartStub("1");
             Fetch();
-            Assert.Equal("5,20001102,6,12,18,26,34,42,1,0,0,9000000,5,400000,140,9200,5200,1000,82000,90000000", ReadFile("LBData.dat")[4]);
+            Assert.Equal("5,20001102,6,12,18,26,34,42,1,0,0,9000000,5,400000,140,9200,5200,1000,82000,2500000000", ReadFile("LBData.dat")[4]);
             Assert.Equal("4,19990504,5,6,7,8,10,11,9000000,2,180000,18,9000,1600,900,52000", ReadFile("LBDataMini.dat")[3]);
             Assert.Equal(4, ReadFile("LBDataSeven.dat").Length);
         }
@@ -94,6 +94,9 @@ namespace LotoBrowser.Tests
             Assert.Contains("VersionUpMsg=1", ReadFile("LB.ini"));
             Assert.Equal("4,20001026,4,11,19,25,33,41,7,180000000,2,12000000,4,450000,130,9100,5100,1000,81000,0", ReadFile("LBData.dat")[3]);
             Assert.Equal("4", ReadFile("LBDataSeven.dat")[3].Split(',')[0]);
+            // Carry-overs past int's range, as the seven-number game often has
+            Assert.EndsWith(",3000000000", ReadFile("LBDataSeven.dat")[3]);
+            Assert.EndsWith(",2500000000", ReadFile("LBData.dat")[4]);
             Assert.Equal("2000/11/02 (木)", Get<TextBox>(form, "txtLotoSixChusenYMD").Text);
         }
 

@@ -161,7 +161,7 @@ namespace LotoBrowser.Loto {
                 i = i + 4;
 
                 // The carry-over sits four lines after the last tier amount rather than two.
-                svrLotoSevenData.CarryOver = int.Parse(strSokuhoData[i].Substring(1, strSokuhoData[i].IndexOf("&") - strSokuhoData[i].IndexOf(">") - 1).Replace(",", ""));
+                svrLotoSevenData.CarryOver = long.Parse(strSokuhoData[i].Substring(1, strSokuhoData[i].IndexOf("&") - strSokuhoData[i].IndexOf(">") - 1).Replace(",", ""));
 
             }
 
@@ -296,7 +296,7 @@ namespace LotoBrowser.Loto {
                 i = i + 4;
 
                 // The carry-over is four lines after the tier 5 amount.
-                svrLotoSixData.CarryOver = int.Parse(strSokuhoData[i].Substring(1, strSokuhoData[i].IndexOf("&") - strSokuhoData[i].IndexOf(">") - 1).Replace(",", ""));
+                svrLotoSixData.CarryOver = long.Parse(strSokuhoData[i].Substring(1, strSokuhoData[i].IndexOf("&") - strSokuhoData[i].IndexOf(">") - 1).Replace(",", ""));
 
             }
 
